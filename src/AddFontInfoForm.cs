@@ -497,7 +497,8 @@ namespace MyPCFontChecker
                     if (dForm.ShowDialog() == DialogResult.OK)
                     {
                         int iCtnt = 0;
-                        foreach (ListViewItem lv in lvAddFontInfo.Items)
+                        // Walks a copy, so that removing a row below does not skip the next one.
+                        foreach (ListViewItem lv in new System.Collections.ArrayList(lvAddFontInfo.Items))
                         {
                             if (lv.Checked == true)
                             {

@@ -229,7 +229,7 @@ namespace MyPCFontChecker
 
             bool bCheckFileYN = false;
 
-            string str_btnimage = @"img\bundle_save_btn_normal.png";
+            string str_btnimage = Path.Combine("img", "bundle_save_btn_normal.png");
             pbtnSaveResult.Image = Image.FromFile(str_btnimage);
 
             SaveFileDialog lvSaveFileDialog = new SaveFileDialog();
