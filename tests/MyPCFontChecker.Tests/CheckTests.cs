@@ -64,13 +64,8 @@ namespace MyPCFontChecker.Tests
             string[] program = null, all = null, down = null, up = null, headers = new string[2];
             Ui.CheckFonts(f =>
             {
-                if (f is CheckResultForm)
-                {
-                    Ui.OpenRow(f, "■ Windows OS");
-                    Ui.OpenRow(f, "■ 전체");
-                    f.Close();
+                if (Ui.OpenRows(f, "■ Windows OS", "■ 전체"))
                     return true;
-                }
                 if (!(f is NormalFontInfoForm))
                     return false;
                 ListView lv = Ui.Get<ListView>(f, "lvNormalFontInfo");
@@ -122,12 +117,8 @@ namespace MyPCFontChecker.Tests
             string header = null;
             Ui.CheckFonts(f =>
             {
-                if (f is CheckResultForm)
-                {
-                    Ui.OpenRow(f, "■ 추가설치폰트");
-                    f.Close();
+                if (Ui.OpenRows(f, "■ 추가설치폰트"))
                     return true;
-                }
                 if (!(f is AddFontInfoForm))
                     return false;
                 ListView lv = Ui.Get<ListView>(f, "lvAddFontInfo");
@@ -169,12 +160,8 @@ namespace MyPCFontChecker.Tests
             File.WriteAllText(path, "old\nold\nold\nold\nold\nold\nold\n");
             Ui.CheckFonts(f =>
             {
-                if (f is CheckResultForm)
-                {
-                    Ui.OpenRow(f, row);
-                    f.Close();
+                if (Ui.OpenRows(f, row))
                     return true;
-                }
                 if (f is NormalFontInfoForm || f is AddFontInfoForm)
                 {
                     Ui.Click(Ui.Get<PictureBox>(f, saveButton));

@@ -31,12 +31,8 @@ namespace MyPCFontChecker.Tests
             int iRowsLeft = -1;
             Ui.CheckFonts(f =>
             {
-                if (f is CheckResultForm)
-                {
-                    Ui.OpenRow(f, "■ 추가설치폰트");
-                    f.Close();
+                if (Ui.OpenRows(f, "■ 추가설치폰트"))
                     return true;
-                }
                 if (f is AddFontInfoForm)
                 {
                     ListView lv = Ui.Get<ListView>(f, "lvAddFontInfo");
@@ -78,12 +74,8 @@ namespace MyPCFontChecker.Tests
         {
             Ui.CheckFonts(f =>
             {
-                if (f is CheckResultForm)
-                {
-                    Ui.OpenRow(f, "■ 추가설치폰트");
-                    f.Close();
+                if (Ui.OpenRows(f, "■ 추가설치폰트"))
                     return true;
-                }
                 if (!(f is AddFontInfoForm))
                     return false;
                 Ui.Click(Ui.Get<PictureBox>(f, "pbtnFontDelete"));
@@ -102,13 +94,9 @@ namespace MyPCFontChecker.Tests
             Ui.CheckFonts(f =>
             {
                 if (f is CheckResultForm)
-                {
                     Press(Application.OpenForms.OfType<MainForm>().Single(), "lbTitleBar", "pbTitleLogo", "lbTitleText");
-                    Ui.OpenRow(f, "■ 전체");
-                    Ui.OpenRow(f, "■ 추가설치폰트");
-                    f.Close();
+                if (Ui.OpenRows(f, "■ 전체", "■ 추가설치폰트"))
                     return true;
-                }
                 if (f is NormalFontInfoForm)
                     Press(f, "lbTitleBar", "pbTitleLogo", "lbTitleText");
                 else if (f is AddFontInfoForm)

@@ -166,12 +166,22 @@ namespace MyPCFontChecker.Tests
             }, onDialog);
         }
 
-        /// <summary>Opens the list of a result row by a click on it, as a user does.</summary>
-        public static void OpenRow(Form crF, string text)
+        /// <summary>
+        /// On the result window: opens the lists of the given rows in turn, by a click on each as
+        /// a user does, and closes it. False for any other form.
+        /// </summary>
+        public static bool OpenRows(Form f, params string[] rows)
         {
-            ListView lv = Get<ListView>(crF, "lvResult");
-            System.Drawing.Rectangle b = lv.Items.Cast<ListViewItem>().First(i => i.Text == text).Bounds;
-            Raise(lv, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, b.X + 5, b.Y + b.Height / 2, 0));
+            if (!(f is CheckResultForm))
+                return false;
+            ListView lv = Get<ListView>(f, "lvResult");
+            foreach (string row in rows)
+            {
+                System.Drawing.Rectangle b = lv.Items.Cast<ListViewItem>().First(i => i.Text == row).Bounds;
+                Raise(lv, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, b.X + 5, b.Y + b.Height / 2, 0));
+            }
+            f.Close();
+            return true;
         }
 
         /// <summary>Types a file name into Mono's save dialog and saves; false for other forms.</summary>
