@@ -426,21 +426,34 @@ namespace MyPCFontChecker
                     for (int i = 0; i < lvAddFontInfo.Items.Count; i++)
                     {
                         iRow = i + 1;
-                        sw.WriteLine(iRow.ToString() + "," + lvAddFontInfo.Items[i].SubItems[2].Text + "," + lvAddFontInfo.Items[i].SubItems[3].Text + "," + lvAddFontInfo.Items[i].SubItems[4].Text + "," + lvAddFontInfo.Items[i].SubItems[5].Text);
+                        sw.WriteLine(iRow.ToString() + "," + CsvField(lvAddFontInfo.Items[i].SubItems[2].Text) + "," + CsvField(lvAddFontInfo.Items[i].SubItems[3].Text) + "," + CsvField(lvAddFontInfo.Items[i].SubItems[4].Text) + "," + lvAddFontInfo.Items[i].SubItems[5].Text);
                     }
                     sw.Close();
                     stream.Close();
+                    MessageYForm mForm = new MessageYForm();
+                    mForm.lbMsgTitleText.Text = "저장완료 - 내 PC 폰트 점검기";
+                    mForm.lbMsgData.Text = "저장이 완료되었습니다.";
+                    mForm.ShowDialog();
                 }
-                MessageYForm mForm = new MessageYForm();
-                mForm.lbMsgTitleText.Text = "저장완료 - 내 PC 폰트 점검기";
-                mForm.lbMsgData.Text = "저장이 완료되었습니다.";
-                mForm.ShowDialog();
 
             }
             else
             {
                 // The file exists here; it is removed so that Append starts from an empty file.
-                File.Delete(fileNames);
+                // A file open in another program cannot be removed, and then nothing is written.
+                try
+                {
+                    File.Delete(fileNames);
+                }
+                catch (IOException)
+                {
+                    MessageYForm mUseForm = new MessageYForm();
+                    mUseForm.lbMsgTitleText.Text = "저장 - 사용중인 파일";
+                    mUseForm.lbMsgData.Text = "'" + Path.GetFileName(fileNames) + "' 파일을 사용 중이기 때문에\n저장이 불가능합니다.";
+                    mUseForm.ShowDialog();
+                    bCheckClick = false;
+                    return;
+                }
                 if (fileNames != "")
                 {
 
@@ -453,7 +466,7 @@ namespace MyPCFontChecker
                     for (int i = 0; i < lvAddFontInfo.Items.Count; i++)
                     {
                         iRow = i + 1;
-                        sw.WriteLine(iRow.ToString() + "," + lvAddFontInfo.Items[i].SubItems[2].Text + "," + lvAddFontInfo.Items[i].SubItems[3].Text + "," + lvAddFontInfo.Items[i].SubItems[4].Text + "," + lvAddFontInfo.Items[i].SubItems[5].Text);
+                        sw.WriteLine(iRow.ToString() + "," + CsvField(lvAddFontInfo.Items[i].SubItems[2].Text) + "," + CsvField(lvAddFontInfo.Items[i].SubItems[3].Text) + "," + CsvField(lvAddFontInfo.Items[i].SubItems[4].Text) + "," + lvAddFontInfo.Items[i].SubItems[5].Text);
                     }
                     sw.Close();
                     stream.Close();
@@ -513,19 +526,18 @@ namespace MyPCFontChecker
                                 bool bDeleteOk = DeleteFont(sDelFontFilePath);
                                 if (bDeleteOk == true)
                                 {
-                                    iCtnt++;
-
                                     FileInfo fi = new FileInfo(sDelFontFilePath);
 
                                     if (fi.Exists == true)
                                     {
+                                        iCtnt++;
                                         // A read-only file cannot be deleted, so the attribute is
                                         // cleared first.
                                         fi.IsReadOnly = false;
                                         try
                                         {
-                                            lsDelFont.Add(lv.SubItems[3].Text.ToLower());
                                             fi.Delete();
+                                            lsDelFont.Add(lv.SubItems[3].Text.ToLower());
 
                                             // Quotes are doubled so that a file name containing an
                                             // apostrophe stays a single string literal.
@@ -558,16 +570,16 @@ namespace MyPCFontChecker
                                 }
                                 else
                                 {
-                                    iCtnt++;
                                     FileInfo fi = new FileInfo(sDelFontFilePath);
 
                                     if (fi.Exists == true)
                                     {
+                                        iCtnt++;
                                         fi.IsReadOnly = false;
                                         try
                                         {
-                                            lsDelFont.Add(lv.SubItems[3].Text.ToLower());
                                             fi.Delete();
+                                            lsDelFont.Add(lv.SubItems[3].Text.ToLower());
 
                                             string strDelDB = "DELETE FROM TB_FONT_DATA WHERE F_FONT_FILE_NAME='" + lv.SubItems[3].Text.Replace("'", "''") + "'";
 
@@ -671,6 +683,19 @@ namespace MyPCFontChecker
                 AddLogData(ex.Message);
                 mForm.ShowDialog();
             }
+        }
+
+        /// <summary>
+        /// Quotes a CSV field that holds a comma or a quote, doubling its quotes, so that it stays
+        /// one column.
+        /// </summary>
+        private static string CsvField(string sField)
+        {
+            if (sField.IndexOf(',') > -1 || sField.IndexOf('"') > -1)
+            {
+                return "\"" + sField.Replace("\"", "\"\"") + "\"";
+            }
+            return sField;
         }
 
         /// <summary>

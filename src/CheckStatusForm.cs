@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace MyPCFontChecker
 {
     /// <summary>
-    /// Shows that the font check runs. MainForm.SetStatusForm fills it from the worker thread when
+    /// Shows that the font check runs. MainForm.SetStatusForm fills it on the UI thread when
     /// the check is done, and its OK then hands back to MainForm for the result.
     /// </summary>
     public class CheckStatusForm : Form
@@ -25,13 +25,6 @@ namespace MyPCFontChecker
         public CheckStatusForm()
         {
             InitializeComponent();
-        }
-
-        private void CheckStatusForm_Load(object sender, EventArgs e)
-        {
-            // Creates the hidden OK button's window on this thread. SetStatusForm shows it from
-            // the worker thread, which has no message loop to create and serve it there.
-            IntPtr hResultOK = pbtnResultOK.Handle;
         }
 
         private void pbtnResultOK_Click(object sender, EventArgs e)
@@ -130,7 +123,6 @@ namespace MyPCFontChecker
             this.Name = "CheckStatusForm";
             this.ShowInTaskbar = false;
             this.Text = "점검 - 내 PC 폰트 점검기";
-            this.Load += new System.EventHandler(this.CheckStatusForm_Load);
             this.gbStatus.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pbtnResultOK)).EndInit();
             this.ResumeLayout(false);

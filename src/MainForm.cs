@@ -180,8 +180,8 @@ namespace MyPCFontChecker
             try
             {
                 AddLogData("시스템 시작");
-                // FontChecker runs on a separate thread and updates csF controls through
-                // SetStatusForm. That only works with this check turned off.
+                // FontChecker runs on a separate thread; it hands its updates of csF to the UI
+                // thread with Invoke.
                 Control.CheckForIllegalCrossThreadCalls = false;
                 lbGuideTop.Text = sGuideTopReadyText;
                 lbGuideBottom.Text = sGuideBottomText;
@@ -523,7 +523,7 @@ public string SelectFontDBVer()
         }
 
         /// <summary>
-        /// Called from the worker thread.
+        /// Runs on the UI thread; FontChecker invokes it when the check is done.
         /// </summary>
         public void SetStatusForm()
         {
@@ -602,6 +602,7 @@ public string SelectFontDBVer()
                                 {
                                     sFontName = "-";
                                 }
+                                pfc.Dispose();
                                 // Quotes are removed from the family name rather than doubled, so
                                 // the stored name can differ from the real one.
                                 sFontName = sFontName.Replace("'", "");
@@ -638,14 +639,19 @@ public string SelectFontDBVer()
                 // SetStatusForm runs after that, so "complete" is shown only once the rows are in
                 // TB_FONT_DATA.
                 InsertFontData();
-                SetStatusForm();
+                Invoke(new MethodInvoker(SetStatusForm));
             }
             catch (Exception e)
             {
                 AddLogData(e.Message + " : " + sSQL);
-                // Logs the last statement built, which helps find the failing file, then rethrows
-                // on the worker thread.
-                throw;
+                // Logs the last statement built, which helps find the failing file, then ends the
+                // check on the UI thread with an error, so the controls are enabled again.
+                Invoke(new MethodInvoker(delegate
+                {
+                    csF.Close();
+                    SetEndChecker();
+                    MessageBox.Show("시스템 오류.", "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }));
             }
         }
         

@@ -230,7 +230,11 @@ namespace MyPCFontChecker
             bool bCheckFileYN = false;
 
             string str_btnimage = Path.Combine("img", "bundle_save_btn_normal.png");
-            pbtnSaveResult.Image = Image.FromFile(str_btnimage);
+            // A copy is shown and the loaded image disposed, so that no click leaves the file open.
+            using (Image imgFile = Image.FromFile(str_btnimage))
+            {
+                pbtnSaveResult.Image = new Bitmap(imgFile);
+            }
 
             SaveFileDialog lvSaveFileDialog = new SaveFileDialog();
             lvSaveFileDialog.AutoUpgradeEnabled = false;
@@ -296,7 +300,20 @@ namespace MyPCFontChecker
             }
             else
             {
-                File.Delete(sSavePath);
+                // A file open in another program cannot be removed, and then nothing is written.
+                try
+                {
+                    File.Delete(sSavePath);
+                }
+                catch (IOException)
+                {
+                    MessageYForm mUseFrm = new MessageYForm();
+                    mUseFrm.lbMsgTitleText.Text = "저장 - 사용중인 파일";
+                    mUseFrm.lbMsgData.Text = "'" + Path.GetFileName(sSavePath) + "' 파일을 사용 중이기 때문에\n저장이 불가능합니다.";
+                    mUseFrm.ShowDialog();
+                    bCheckClick = false;
+                    return;
+                }
                 if (sSavePath != "")
                 {
                     FileStream fs = new FileStream(sSavePath, System.IO.FileMode.Append, System.IO.FileAccess.Write);

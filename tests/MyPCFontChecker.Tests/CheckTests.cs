@@ -37,6 +37,8 @@ namespace MyPCFontChecker.Tests
                     Assert.True(csF.Visible);
                     Ui.WaitFor(() => csF.pbtnResultOK.Visible);
                     Assert.Equal(csF.sCompleteText, csF.lbStatus.Text);
+                    // The OK button's window belongs to the UI thread, whose message loop serves it.
+                    Assert.False(csF.pbtnResultOK.InvokeRequired);
                     Ui.Click(csF.pbtnResultOK);
                     Assert.True(clb.Enabled && start.Enabled && Ui.Get<Button>(mF, "btnTitleClose").Enabled);
                     if (!second)
@@ -55,6 +57,23 @@ namespace MyPCFontChecker.Tests
                 rows = Ui.Rows(Ui.Get<ListView>(f, "lvResult"));
                 f.Close();
                 return true;
+            });
+        }
+
+        [Fact]
+        public void ACheckThatCannotReadAFontFileEndsWithAnErrorAndEnablesTheControlsAgain()
+        {
+            // A link to no file stands for a font file that cannot be read.
+            System.Diagnostics.Process.Start("ln", "-s /no/such/font.ttf " + Path.Combine(Ui.FontsFolder, "unreadable.ttf")).WaitForExit();
+            Ui.Run(() =>
+            {
+                MainForm mF = Ui.Start();
+                PictureBox start = Ui.Get<PictureBox>(mF, "pbtnFontCheckStart");
+                Ui.Click(start);
+                Ui.WaitFor(() => Ui.Messages.Contains("시스템 오류."));
+                Assert.True(start.Enabled && Ui.Get<MyCheckedListBox>(mF, "clbSWType").Enabled && Ui.Get<Button>(mF, "btnTitleClose").Enabled);
+                Assert.False(Ui.Get<CheckStatusForm>(mF, "csF").Visible);
+                mF.Close();
             });
         }
 
@@ -144,13 +163,15 @@ namespace MyPCFontChecker.Tests
         [Fact]
         public void AdditionalFontListSavesAsCsvReplacingAnOldFile()
         {
+            Ui.InstallFonts(Fonts.Concat(new[] { "extra,3.ttf" }).ToArray());
             string[] lines = SaveList("■ 추가설치폰트", "pbtnSaveResult");
             Assert.Equal("추가설치폰트 점검 결과", lines[0]);
             Assert.StartsWith(",,,점검일자,", lines[1]);
             Assert.Equal("No.,폰트명,파일명,제작업체,발견장소", lines[2]);
             Assert.Equal("1,윤고딕230,YGO230.TTF,Yoon Design,Windows\\Fonts", lines[3]);
-            Assert.Equal(new[] { "2,DejaVu Sans,extra1.ttf,-,Windows\\Fonts", "3,DejaVu Sans,extra2.otf,-,Windows\\Fonts" }, lines.Skip(4).OrderBy(l => l.Substring(2)).Select((l, i) => (i + 2) + l.Substring(1)));
-            Assert.Equal(6, lines.Length);
+            // A comma in a field is quoted, so that the field stays one column.
+            Assert.Equal(new[] { "2,DejaVu Sans,\"extra,3.ttf\",-,Windows\\Fonts", "3,DejaVu Sans,extra1.ttf,-,Windows\\Fonts", "4,DejaVu Sans,extra2.otf,-,Windows\\Fonts" }, lines.Skip(4).OrderBy(l => l.Substring(2), System.StringComparer.Ordinal).Select((l, i) => (i + 2) + l.Substring(1)));
+            Assert.Equal(7, lines.Length);
         }
 
         /// <summary>Saves the list of a result row over an old file, and reads what it holds.</summary>
