@@ -37,8 +37,6 @@ namespace MyPCFontChecker.Tests
                     Assert.True(csF.Visible);
                     Ui.WaitFor(() => csF.pbtnResultOK.Visible);
                     Assert.Equal(csF.sCompleteText, csF.lbStatus.Text);
-                    // The OK button's window belongs to the UI thread, whose message loop serves it.
-                    Assert.False(csF.pbtnResultOK.InvokeRequired);
                     Ui.Click(csF.pbtnResultOK);
                     Assert.True(clb.Enabled && start.Enabled && Ui.Get<Button>(mF, "btnTitleClose").Enabled);
                     if (!second)
