@@ -18,13 +18,13 @@ namespace MyPCFontChecker
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AddFontInfoForm));
-            this.label6 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
+            this.lbLineRight = new System.Windows.Forms.Label();
+            this.lbLineBottom = new System.Windows.Forms.Label();
+            this.lbLineLeft = new System.Windows.Forms.Label();
+            this.lbLineTop = new System.Windows.Forms.Label();
             this.lbTitleText = new System.Windows.Forms.Label();
             this.lbTitle = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lbGuideRedFont = new System.Windows.Forms.Label();
             this.lvAddFontInfo = new System.Windows.Forms.ListView();
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
@@ -32,7 +32,7 @@ namespace MyPCFontChecker
             this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader5 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader6 = new System.Windows.Forms.ColumnHeader();
-            this.label2 = new System.Windows.Forms.Label();
+            this.lbGuideLicense = new System.Windows.Forms.Label();
             this.pbtnFontDelete = new System.Windows.Forms.PictureBox();
             this.pbtnSaveResult = new System.Windows.Forms.PictureBox();
             this.pbtnFontReCheck = new System.Windows.Forms.PictureBox();
@@ -48,45 +48,45 @@ namespace MyPCFontChecker
             ((System.ComponentModel.ISupportInitialize)(this.pbResize)).BeginInit();
             this.SuspendLayout();
             // 
-            // label6
+            // lbLineRight
             // 
-            this.label6.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.lbLineRight.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.label6.BackColor = System.Drawing.Color.Black;
-            this.label6.Location = new System.Drawing.Point(599, 0);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(1, 450);
-            this.label6.TabIndex = 80;
+            this.lbLineRight.BackColor = System.Drawing.Color.Black;
+            this.lbLineRight.Location = new System.Drawing.Point(599, 0);
+            this.lbLineRight.Name = "lbLineRight";
+            this.lbLineRight.Size = new System.Drawing.Size(1, 450);
+            this.lbLineRight.TabIndex = 80;
             // 
-            // label3
+            // lbLineBottom
             // 
-            this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            this.lbLineBottom.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.label3.BackColor = System.Drawing.Color.Black;
-            this.label3.Location = new System.Drawing.Point(0, 449);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(600, 1);
-            this.label3.TabIndex = 79;
+            this.lbLineBottom.BackColor = System.Drawing.Color.Black;
+            this.lbLineBottom.Location = new System.Drawing.Point(0, 449);
+            this.lbLineBottom.Name = "lbLineBottom";
+            this.lbLineBottom.Size = new System.Drawing.Size(600, 1);
+            this.lbLineBottom.TabIndex = 79;
             // 
-            // label5
+            // lbLineLeft
             // 
-            this.label5.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.lbLineLeft.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left)));
-            this.label5.BackColor = System.Drawing.Color.Black;
-            this.label5.Location = new System.Drawing.Point(0, 0);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(1, 450);
-            this.label5.TabIndex = 86;
+            this.lbLineLeft.BackColor = System.Drawing.Color.Black;
+            this.lbLineLeft.Location = new System.Drawing.Point(0, 0);
+            this.lbLineLeft.Name = "lbLineLeft";
+            this.lbLineLeft.Size = new System.Drawing.Size(1, 450);
+            this.lbLineLeft.TabIndex = 86;
             // 
-            // label4
+            // lbLineTop
             // 
-            this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.lbLineTop.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.label4.BackColor = System.Drawing.Color.Black;
-            this.label4.Location = new System.Drawing.Point(0, 0);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(600, 1);
-            this.label4.TabIndex = 85;
+            this.lbLineTop.BackColor = System.Drawing.Color.Black;
+            this.lbLineTop.Location = new System.Drawing.Point(0, 0);
+            this.lbLineTop.Name = "lbLineTop";
+            this.lbLineTop.Size = new System.Drawing.Size(600, 1);
+            this.lbLineTop.TabIndex = 85;
             // 
             // lbTitleText
             // 
@@ -113,16 +113,16 @@ namespace MyPCFontChecker
             this.lbTitle.Text = "       ";
             this.lbTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lbTitle_MouseDown);
             // 
-            // label1
+            // lbGuideRedFont
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("맑은 고딕", 6.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.label1.ForeColor = System.Drawing.Color.Red;
-            this.label1.Location = new System.Drawing.Point(193, 58);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(311, 12);
-            this.label1.TabIndex = 88;
-            this.label1.Text = "※ 빨간색으로 표시된 폰트는 요주의 폰트로 특히 세심한 확인이 필요합니다.";
+            this.lbGuideRedFont.AutoSize = true;
+            this.lbGuideRedFont.Font = new System.Drawing.Font("맑은 고딕", 6.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.lbGuideRedFont.ForeColor = System.Drawing.Color.Red;
+            this.lbGuideRedFont.Location = new System.Drawing.Point(193, 58);
+            this.lbGuideRedFont.Name = "lbGuideRedFont";
+            this.lbGuideRedFont.Size = new System.Drawing.Size(311, 12);
+            this.lbGuideRedFont.TabIndex = 88;
+            this.lbGuideRedFont.Text = "※ 빨간색으로 표시된 폰트는 요주의 폰트로 특히 세심한 확인이 필요합니다.";
             // 
             // lvAddFontInfo
             // 
@@ -177,16 +177,16 @@ namespace MyPCFontChecker
             this.columnHeader6.Text = "발견장소";
             this.columnHeader6.Width = 396;
             // 
-            // label2
+            // lbGuideLicense
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("맑은 고딕", 6.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.label2.ForeColor = System.Drawing.Color.Red;
-            this.label2.Location = new System.Drawing.Point(193, 74);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(292, 12);
-            this.label2.TabIndex = 93;
-            this.label2.Text = "※ 추가설치폰트는 라이선스 확인 후, 적절한 조치를 취하시길 바랍니다.";
+            this.lbGuideLicense.AutoSize = true;
+            this.lbGuideLicense.Font = new System.Drawing.Font("맑은 고딕", 6.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.lbGuideLicense.ForeColor = System.Drawing.Color.Red;
+            this.lbGuideLicense.Location = new System.Drawing.Point(193, 74);
+            this.lbGuideLicense.Name = "lbGuideLicense";
+            this.lbGuideLicense.Size = new System.Drawing.Size(292, 12);
+            this.lbGuideLicense.TabIndex = 93;
+            this.lbGuideLicense.Text = "※ 추가설치폰트는 라이선스 확인 후, 적절한 조치를 취하시길 바랍니다.";
             // 
             // pbtnFontDelete
             // 
@@ -296,21 +296,21 @@ namespace MyPCFontChecker
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(600, 450);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.lbGuideLicense);
             this.Controls.Add(this.pbtnFontDelete);
             this.Controls.Add(this.pbtnSaveResult);
             this.Controls.Add(this.pbtnFontReCheck);
             this.Controls.Add(this.pbtnFontAllCheck);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lbGuideRedFont);
             this.Controls.Add(this.lvAddFontInfo);
-            this.Controls.Add(this.label5);
-            this.Controls.Add(this.label4);
+            this.Controls.Add(this.lbLineLeft);
+            this.Controls.Add(this.lbLineTop);
             this.Controls.Add(this.btnAddFontInfoFormClose);
             this.Controls.Add(this.lbTitleText);
             this.Controls.Add(this.pbLogoImg);
             this.Controls.Add(this.lbTitle);
-            this.Controls.Add(this.label6);
-            this.Controls.Add(this.label3);
+            this.Controls.Add(this.lbLineRight);
+            this.Controls.Add(this.lbLineBottom);
             this.Controls.Add(this.pbResize);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -331,11 +331,11 @@ namespace MyPCFontChecker
 
         #endregion
 
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label lbLineRight;
+        private System.Windows.Forms.Label lbLineBottom;
         private System.Windows.Forms.PictureBox pbResize;
-        private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label lbLineLeft;
+        private System.Windows.Forms.Label lbLineTop;
         private System.Windows.Forms.Button btnAddFontInfoFormClose;
         private System.Windows.Forms.Label lbTitleText;
         private System.Windows.Forms.PictureBox pbLogoImg;
@@ -344,7 +344,7 @@ namespace MyPCFontChecker
         private System.Windows.Forms.PictureBox pbtnSaveResult;
         private System.Windows.Forms.PictureBox pbtnFontReCheck;
         private System.Windows.Forms.PictureBox pbtnFontAllCheck;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lbGuideRedFont;
         private System.Windows.Forms.ListView lvAddFontInfo;
         private System.Windows.Forms.ColumnHeader columnHeader1;
         private System.Windows.Forms.ColumnHeader columnHeader2;
@@ -352,6 +352,6 @@ namespace MyPCFontChecker
         private System.Windows.Forms.ColumnHeader columnHeader4;
         private System.Windows.Forms.ColumnHeader columnHeader5;
         private System.Windows.Forms.ColumnHeader columnHeader6;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lbGuideLicense;
     }
 }

@@ -278,7 +278,7 @@ namespace MyPCFontChecker
                         lvItem.SubItems.Add(this.sSystemDrive + sCheckFolderPath);
 
                         // Red marks the licence-sensitive fonts, matching the note shown in
-                        // label1.
+                        // lbGuideRedFont.
                         lvItem.ForeColor = Color.Red;
 
                         lvAddFontInfo.Items.Add(lvItem);
@@ -382,7 +382,7 @@ namespace MyPCFontChecker
         {
             // While true, MouseLeave leaves the button image alone during the save dialog.
             bCheckClick = true;
-            bool bFileDiv = false;
+            bool bFileExist = false;
             pbtnSaveResult.Image = MyPCFontChecker.Properties.Resources.save_btn_normal;
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.AutoUpgradeEnabled = false;  // auto upgrade 시 Save 시 덤프 문제 방지.
@@ -391,31 +391,31 @@ namespace MyPCFontChecker
             sfd.Filter = "csv (*.csv)|*.csv";
             sfd.FilterIndex = 0;
 
-            string fileNames = "";
+            string sFileName = "";
 
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                fileNames = sfd.FileName;
+                sFileName = sfd.FileName;
 
-                FileInfo fi = new FileInfo(fileNames);
+                FileInfo fi = new FileInfo(sFileName);
                 // An existing file is deleted and rewritten below; otherwise FileMode.Append
                 // creates it. Either way the output never follows old content.
                 if (fi.Exists == true)
                 {
-                    bFileDiv = true;
+                    bFileExist = true;
                 }
                 else
                 {
-                    bFileDiv = false;
+                    bFileExist = false;
                 }
             }
-            if (bFileDiv == false)
+            if (bFileExist == false)
             {
-                // fileNames stays empty when the dialog is cancelled, and then nothing is written.
-                if (fileNames != "")
+                // sFileName stays empty when the dialog is cancelled, and then nothing is written.
+                if (sFileName != "")
                 {
 
-                    FileStream stream = new FileStream(fileNames, FileMode.Append, FileAccess.Write);
+                    FileStream stream = new FileStream(sFileName, FileMode.Append, FileAccess.Write);
                     // Encoding.Default is the system ANSI code page, so how the Korean header text
                     // is encoded depends on the machine.
                     StreamWriter sw = new StreamWriter(stream, Encoding.Default);
@@ -443,21 +443,21 @@ namespace MyPCFontChecker
                 // A file open in another program cannot be removed, and then nothing is written.
                 try
                 {
-                    File.Delete(fileNames);
+                    File.Delete(sFileName);
                 }
                 catch (IOException)
                 {
                     MessageYForm mUseForm = new MessageYForm();
                     mUseForm.lbMsgTitleText.Text = "저장 - 사용중인 파일";
-                    mUseForm.lbMsgData.Text = "'" + Path.GetFileName(fileNames) + "' 파일을 사용 중이기 때문에\n저장이 불가능합니다.";
+                    mUseForm.lbMsgData.Text = "'" + Path.GetFileName(sFileName) + "' 파일을 사용 중이기 때문에\n저장이 불가능합니다.";
                     mUseForm.ShowDialog();
                     bCheckClick = false;
                     return;
                 }
-                if (fileNames != "")
+                if (sFileName != "")
                 {
 
-                    FileStream stream = new FileStream(fileNames, FileMode.Append, FileAccess.Write);
+                    FileStream stream = new FileStream(sFileName, FileMode.Append, FileAccess.Write);
                     StreamWriter sw = new StreamWriter(stream, Encoding.Default);
                     sw.WriteLine("추가설치폰트 점검 결과");
                     sw.WriteLine(",,,점검일자," + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
@@ -509,7 +509,7 @@ namespace MyPCFontChecker
 
                     if (dForm.ShowDialog() == DialogResult.OK)
                     {
-                        int iCtnt = 0;
+                        int iDelCnt = 0;
                         // Walks a copy, so that removing a row below does not skip the next one.
                         foreach (ListViewItem lv in new System.Collections.ArrayList(lvAddFontInfo.Items))
                         {
@@ -530,7 +530,7 @@ namespace MyPCFontChecker
 
                                     if (fi.Exists == true)
                                     {
-                                        iCtnt++;
+                                        iDelCnt++;
                                         // A read-only file cannot be deleted, so the attribute is
                                         // cleared first.
                                         fi.IsReadOnly = false;
@@ -551,7 +551,7 @@ namespace MyPCFontChecker
                                         {
                                             // Takes back the count made above, so the final total
                                             // covers only the items whose delete block completed.
-                                            iCtnt = iCtnt - 1;
+                                            iDelCnt = iDelCnt - 1;
                                             MessageYForm mForm = new MessageYForm();
 
                                             Point location1 = this.Location;
@@ -574,7 +574,7 @@ namespace MyPCFontChecker
 
                                     if (fi.Exists == true)
                                     {
-                                        iCtnt++;
+                                        iDelCnt++;
                                         fi.IsReadOnly = false;
                                         try
                                         {
@@ -589,7 +589,7 @@ namespace MyPCFontChecker
                                         }
                                         catch (Exception)
                                         {
-                                            iCtnt = iCtnt - 1;
+                                            iDelCnt = iDelCnt - 1;
                                             MessageYForm mForm = new MessageYForm();
 
                                             Point location1 = this.Location;
@@ -611,7 +611,7 @@ namespace MyPCFontChecker
 
                         // Registry cleanup and the summary run only when at least one item was
                         // counted.
-                        if (iCtnt > 0)
+                        if (iDelCnt > 0)
                         {
                             /*2017-05-188 폰트삭제 버그에 대한 아래 수정
                              * 해당파일을 딜리트하지만 썸네일이 레지스트리에 딜리트가 안되서 폴더가 깨지는 오류
@@ -644,7 +644,7 @@ namespace MyPCFontChecker
                             mForm.TopMost = true;
 
                             mForm.lbMsgTitleText.Text = "삭제완료";
-                            mForm.lbMsgData.Text = iCtnt.ToString() + " 개 폰트를 삭제하였습니다.";
+                            mForm.lbMsgData.Text = iDelCnt.ToString() + " 개 폰트를 삭제하였습니다.";
                             mForm.ShowDialog();
                         }
                     }

@@ -79,8 +79,8 @@ namespace MyPCFontChecker
             {
                 NormalFontInfoForm nfF = new NormalFontInfoForm();
                 nfF.crF = this;
-                nfF.sInstaliSWNM = lvItem.Text;
-                nfF.sInstaliSWNum = lvItem.SubItems[1].Text;
+                nfF.sInstallSWNM = lvItem.Text;
+                nfF.sInstallSWNum = lvItem.SubItems[1].Text;
                 fFontInfo = nfF;
             }
             fFontInfo.StartPosition = FormStartPosition.Manual;

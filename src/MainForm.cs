@@ -26,7 +26,7 @@ namespace MyPCFontChecker
 
         public string sAppStartPath = "";
         public bool bCheckerStatus = false;
-        private bool bCheckLow = false;
+        private bool bCheckLock = false;
         private bool bCheckClick = false;
 
         private string sGuideTopReadyText = "라이선스를 갖고 계신 프로그램을 선택하신 후,\n 점검시작 버튼을 누르세요.";
@@ -120,16 +120,16 @@ namespace MyPCFontChecker
         }
 
         /// <summary>
-        /// The first ItemCheck for item 0 is let through and only arms bCheckLow. After that, any
+        /// The first ItemCheck for item 0 is let through and only arms bCheckLock. After that, any
         /// attempt to change item 0 is reverted and a notice is shown.
         /// </summary>
         private void clbSWType_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            if (!bCheckLow)
+            if (!bCheckLock)
             {
                 if (e.Index == 0)
                 {
-                    bCheckLow = true;
+                    bCheckLock = true;
                 }
             }
             else
@@ -565,8 +565,8 @@ public string SelectFontDBVer()
                         // Doubles quotes only for the SQL literals built below. SelectFontInfo
                         // still gets the raw name because it binds a parameter.
                         sFontFileName = sFontFileName.Replace("'", "''");
-                        String sTemp = SelectFontInfo(sTempFontFileName);
-                        if (sTemp == "")
+                        String sFontInfo = SelectFontInfo(sTempFontFileName);
+                        if (sFontInfo == "")
                         {
                             // On Windows 7 the font file is not loaded for its family name, and
                             // the name column is stored as '-'.
@@ -620,15 +620,15 @@ public string SelectFontDBVer()
                         }
                         else
                         {
-                            string[] asTemp = sTemp.Split('◆');
-                            string sFontCopyright = asTemp[4].Replace(",", "").Replace("'", "''");
+                            string[] asFontInfo = sFontInfo.Split('◆');
+                            string sFontCopyright = asFontInfo[4].Replace(",", "").Replace("'", "''");
                             sSQL = "Insert into TB_FONT_DATA(" +
                                     "F_SW_GROUP,F_FONT_TYPE,F_FONT_NAME,F_FONT_FILE_NAME,F_FONT_COPYRIGHT" +
                                     ") values (" +
-                                    "'" + asTemp[0].Replace("'", "''") + "', " +
-                                    "'" + asTemp[1].Replace("'", "''") + "', " +
-                                    "'" + asTemp[2].Replace("'", "''") + "', " +
-                                    "'" + asTemp[3].Replace("'", "''") + "', " +
+                                    "'" + asFontInfo[0].Replace("'", "''") + "', " +
+                                    "'" + asFontInfo[1].Replace("'", "''") + "', " +
+                                    "'" + asFontInfo[2].Replace("'", "''") + "', " +
+                                    "'" + asFontInfo[3].Replace("'", "''") + "', " +
                                     "'" + sFontCopyright + "')";
                             lsSQLFontData.Add(sSQL);
                         }

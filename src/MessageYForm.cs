@@ -6,7 +6,7 @@ using System.Resources;
 
 namespace MyPCFontChecker {
 	/// <summary>
-	/// Message_y에 대한 요약 설명입니다.
+	/// MessageYForm에 대한 요약 설명입니다.
 	/// </summary>
 	public class MessageYForm : Form {
 		// 필수 디자이너 변수입니다.
@@ -86,7 +86,7 @@ namespace MyPCFontChecker {
 		/// 이 메소드의 내용을 코드 편집기로 수정하지 마십시오.
 		/// </summary>
 		private void InitializeComponent() {
-			System.ComponentModel.ComponentResourceManager name = new System.ComponentModel.ComponentResourceManager(typeof(MessageYForm));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MessageYForm));
 			this.btnMsgClose = new System.Windows.Forms.Button();
 			this.pbtnOK = new System.Windows.Forms.PictureBox();
 			this.pbTitleLogo = new System.Windows.Forms.PictureBox();
@@ -111,7 +111,7 @@ namespace MyPCFontChecker {
 			this.btnMsgClose.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.btnMsgClose.Font = new System.Drawing.Font("맑은 고딕", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(129)));
 			this.btnMsgClose.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(228)), ((System.Byte)(228)), ((System.Byte)(228)));
-			this.btnMsgClose.Image = ((System.Drawing.Image)(name.GetObject("btnMsgClose.Image")));
+			this.btnMsgClose.Image = ((System.Drawing.Image)(resources.GetObject("btnMsgClose.Image")));
 			this.btnMsgClose.Location = new System.Drawing.Point(290, 10);
 			this.btnMsgClose.Name = "btnMsgClose";
 			this.btnMsgClose.Size = new System.Drawing.Size(30, 30);
@@ -136,7 +136,7 @@ namespace MyPCFontChecker {
 			// pbTitleLogo
 			// 
 			this.pbTitleLogo.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(80)), ((System.Byte)(152)));
-			this.pbTitleLogo.Image = ((System.Drawing.Image)(name.GetObject("pbTitleLogo.Image")));
+			this.pbTitleLogo.Image = ((System.Drawing.Image)(resources.GetObject("pbTitleLogo.Image")));
 			this.pbTitleLogo.Location = new System.Drawing.Point(10, 10);
 			this.pbTitleLogo.Name = "pbTitleLogo";
 			this.pbTitleLogo.Size = new System.Drawing.Size(30, 30);
@@ -226,7 +226,7 @@ namespace MyPCFontChecker {
 			this.Controls.Add(this.lbMsgTitleText);
 			this.Controls.Add(this.lbMsgTitle);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-			this.Icon = ((System.Drawing.Icon)(name.GetObject("$this.Icon")));
+			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MaximizeBox = false;
 			this.Name = "MessageYForm";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

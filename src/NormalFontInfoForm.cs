@@ -62,8 +62,8 @@ namespace MyPCFontChecker
         #endregion
 
         public CheckResultForm crF;
-        public string sInstaliSWNM;
-        public string sInstaliSWNum;
+        public string sInstallSWNM;
+        public string sInstallSWNum;
         public string sAppStartPath;
         /// <summary>
         /// The four backslashes in a regular string are two characters, giving
@@ -94,12 +94,12 @@ namespace MyPCFontChecker
             //시스템 드라이브 찾기
             sSystemDrive = GetDriveInfo();
 
-            lbInstallSW.Text = sInstaliSWNM + " - " + sInstaliSWNum + " 개";
+            lbInstallSW.Text = sInstallSWNM + " - " + sInstallSWNum + " 개";
 
             // Reset once here so numbering runs on across every program in the all-programs case.
             iCnt = 0;
             //기본설치폰트
-            if (sInstaliSWNM == "■ 전체")
+            if (sInstallSWNM == "■ 전체")
             {
                 foreach(string value in crF.mF.lsInstSW)
                 {
@@ -108,8 +108,8 @@ namespace MyPCFontChecker
             }
             else
             {
-                sInstaliSWNM = sInstaliSWNM.Replace("■ ", "");
-                SelectAddFontInfo(sInstaliSWNM);
+                sInstallSWNM = sInstallSWNM.Replace("■ ", "");
+                SelectAddFontInfo(sInstallSWNM);
             }
 
         }
@@ -155,9 +155,9 @@ namespace MyPCFontChecker
                 if (drv.IsReady == true)
                 {
                     string sSystemFolderNM = drv.Name + sCheckFolderPath;
-                    DirectoryInfo Check_OK = new DirectoryInfo(sSystemFolderNM);
+                    DirectoryInfo diSystemFolder = new DirectoryInfo(sSystemFolderNM);
 
-                    if (Check_OK.Exists == true)
+                    if (diSystemFolder.Exists == true)
                     { 
                         sSystemDriveNM = drv.Name;
                         break;
@@ -229,23 +229,23 @@ namespace MyPCFontChecker
 
             bool bCheckFileYN = false;
 
-            string str_btnimage = Path.Combine("img", "bundle_save_btn_normal.png");
+            string sBtnImagePath = Path.Combine("img", "bundle_save_btn_normal.png");
             // A copy is shown and the loaded image disposed, so that no click leaves the file open.
-            using (Image imgFile = Image.FromFile(str_btnimage))
+            using (Image imgFile = Image.FromFile(sBtnImagePath))
             {
                 pbtnSaveResult.Image = new Bitmap(imgFile);
             }
 
-            SaveFileDialog lvSaveFileDialog = new SaveFileDialog();
-            lvSaveFileDialog.AutoUpgradeEnabled = false;
-            lvSaveFileDialog.RestoreDirectory = true;
-            lvSaveFileDialog.Filter = "csv (*.csv)|*.csv";
-            lvSaveFileDialog.FilterIndex = 0;
+            SaveFileDialog sfd = new SaveFileDialog();
+            sfd.AutoUpgradeEnabled = false;
+            sfd.RestoreDirectory = true;
+            sfd.Filter = "csv (*.csv)|*.csv";
+            sfd.FilterIndex = 0;
 
             string sSavePath = "";
-            if (lvSaveFileDialog.ShowDialog() == DialogResult.OK)
+            if (sfd.ShowDialog() == DialogResult.OK)
             {
-                sSavePath = lvSaveFileDialog.FileName;
+                sSavePath = sfd.FileName;
                 FileInfo fInfo = new FileInfo(sSavePath);
                 // An existing file is deleted before appending, so the export replaces it rather
                 // than extending it.
@@ -267,7 +267,7 @@ namespace MyPCFontChecker
                     FileStream fs = new FileStream(sSavePath, System.IO.FileMode.Append, System.IO.FileAccess.Write);
                     // The system ANSI code page is used for the Korean headers and values.
                     StreamWriter sw = new StreamWriter(fs, Encoding.Default);
-                    sw.WriteLine("기본설치폰트 점검 결과," + sInstaliSWNM);
+                    sw.WriteLine("기본설치폰트 점검 결과," + sInstallSWNM);
                     sw.WriteLine(",,,,점검일자," + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                     sw.WriteLine("No.,폰트명,파일명,제작업체,프로그램명,발견장소");
                     int iCheckCnt = 0;
@@ -318,7 +318,7 @@ namespace MyPCFontChecker
                 {
                     FileStream fs = new FileStream(sSavePath, System.IO.FileMode.Append, System.IO.FileAccess.Write);
                     StreamWriter sw = new StreamWriter(fs, Encoding.Default);
-                    sw.WriteLine("기본설치폰트 점검 결과," + sInstaliSWNM);
+                    sw.WriteLine("기본설치폰트 점검 결과," + sInstallSWNM);
                     sw.WriteLine(",,,,점검일자," + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                     sw.WriteLine("No.,폰트명,파일명,제작업체,프로그램명,발견장소");
                     int iCheckCnt = 0;
