@@ -117,8 +117,7 @@ namespace MyPCFontChecker
         {
             // GetDriveInfo returns a root such as "C:\", so this gives "c:\windows\fonts" after
             // ToLower; when no drive is found it gives the relative "windows\fonts".
-            sSysFontPath = GetDriveInfo() + "windows\\fonts";
-            sSysFontPath = sSysFontPath.ToLower();            
+            sSysFontPath = (GetDriveInfo() + sCheckFolderPath).ToLower();
             sAppStartPath = Application.StartupPath;
             // Must run before either Select call, because both open their connection with this
             // string; "{0}" has to remain in the field until then.
@@ -214,13 +213,13 @@ namespace MyPCFontChecker
         {
             // Takes the first ready drive, in GetDrives order, that has a Windows\Fonts folder.
             // When none has one, it shows an error dialog and still returns "".
-            DriveInfo[] allDrives = System.IO.DriveInfo.GetDrives();
+            DriveInfo[] allDrives = DriveInfo.GetDrives();
             string sDirectoryPath = "";
-            foreach (System.IO.DriveInfo d in allDrives)
+            foreach (DriveInfo d in allDrives)
             {
                 if (d.IsReady == true)
                 {
-                    System.IO.DirectoryInfo di = new System.IO.DirectoryInfo(d.Name + this.sCheckFolderPath);
+                    DirectoryInfo di = new DirectoryInfo(d.Name + this.sCheckFolderPath);
                     if (di.Exists == true)
                     {
                         sDirectoryPath = d.Name;
@@ -257,8 +256,7 @@ namespace MyPCFontChecker
                 // COLLATE NOCASE matches LICENSE in any case, but the loop keeps only the exact
                 // "LICENSE" value, so rows in other cases are counted but not listed.
                 SQLiteCommand sqlite_cmd = new SQLiteCommand("SELECT * FROM TB_FONT_DATA WHERE F_SW_GROUP = 'LICENSE' COLLATE NOCASE", sqlite_conn);
-                SQLiteDataReader sqlite_datareader;
-                sqlite_datareader = sqlite_cmd.ExecuteReader();
+                SQLiteDataReader sqlite_datareader = sqlite_cmd.ExecuteReader();
 
                 while (sqlite_datareader.Read() == true)
                 {
@@ -300,8 +298,7 @@ namespace MyPCFontChecker
             {
                 sqlite_conn.Open();
                 SQLiteCommand sqlite_cmd = new SQLiteCommand(sSQL, sqlite_conn);
-                SQLiteDataReader sqlite_datareader;
-                sqlite_datareader = sqlite_cmd.ExecuteReader();
+                SQLiteDataReader sqlite_datareader = sqlite_cmd.ExecuteReader();
 
                 while (sqlite_datareader.Read() == true)
                 {
@@ -422,11 +419,9 @@ namespace MyPCFontChecker
                     sw.WriteLine("추가설치폰트 점검 결과");
                     sw.WriteLine(",,,점검일자," + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                     sw.WriteLine("No.,폰트명,파일명,제작업체,발견장소");
-                    int iRow = 0;
                     for (int i = 0; i < lvAddFontInfo.Items.Count; i++)
                     {
-                        iRow = i + 1;
-                        sw.WriteLine(iRow.ToString() + "," + CsvField(lvAddFontInfo.Items[i].SubItems[2].Text) + "," + CsvField(lvAddFontInfo.Items[i].SubItems[3].Text) + "," + CsvField(lvAddFontInfo.Items[i].SubItems[4].Text) + "," + lvAddFontInfo.Items[i].SubItems[5].Text);
+                        sw.WriteLine((i + 1).ToString() + "," + CsvField(lvAddFontInfo.Items[i].SubItems[2].Text) + "," + CsvField(lvAddFontInfo.Items[i].SubItems[3].Text) + "," + CsvField(lvAddFontInfo.Items[i].SubItems[4].Text) + "," + lvAddFontInfo.Items[i].SubItems[5].Text);
                     }
                     sw.Close();
                     stream.Close();
@@ -462,11 +457,9 @@ namespace MyPCFontChecker
                     sw.WriteLine("추가설치폰트 점검 결과");
                     sw.WriteLine(",,,점검일자," + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                     sw.WriteLine("No.,폰트명,파일명,제작업체,발견장소");
-                    int iRow = 0;
                     for (int i = 0; i < lvAddFontInfo.Items.Count; i++)
                     {
-                        iRow = i + 1;
-                        sw.WriteLine(iRow.ToString() + "," + CsvField(lvAddFontInfo.Items[i].SubItems[2].Text) + "," + CsvField(lvAddFontInfo.Items[i].SubItems[3].Text) + "," + CsvField(lvAddFontInfo.Items[i].SubItems[4].Text) + "," + lvAddFontInfo.Items[i].SubItems[5].Text);
+                        sw.WriteLine((i + 1).ToString() + "," + CsvField(lvAddFontInfo.Items[i].SubItems[2].Text) + "," + CsvField(lvAddFontInfo.Items[i].SubItems[3].Text) + "," + CsvField(lvAddFontInfo.Items[i].SubItems[4].Text) + "," + lvAddFontInfo.Items[i].SubItems[5].Text);
                     }
                     sw.Close();
                     stream.Close();
@@ -554,11 +547,10 @@ namespace MyPCFontChecker
                                             iDelCnt = iDelCnt - 1;
                                             MessageYForm mForm = new MessageYForm();
 
-                                            Point location1 = this.Location;
 
 
                                             mForm.StartPosition = FormStartPosition.Manual;
-                                            mForm.Location = new Point(location1.X + 135, location1.Y + 137);
+                                            mForm.Location = new Point(location.X + 135, location.Y + 137);
                                             mForm.TopMost = true;
 
                                             mForm.lbMsgTitleText.Text = "삭제 - 사용중인 폰트";
@@ -592,11 +584,10 @@ namespace MyPCFontChecker
                                             iDelCnt = iDelCnt - 1;
                                             MessageYForm mForm = new MessageYForm();
 
-                                            Point location1 = this.Location;
 
 
                                             mForm.StartPosition = FormStartPosition.Manual;
-                                            mForm.Location = new Point(location1.X + 135, location1.Y + 137);
+                                            mForm.Location = new Point(location.X + 135, location.Y + 137);
                                             mForm.TopMost = true;
 
                                             mForm.lbMsgTitleText.Text = "삭제 - 사용중인 폰트";
@@ -625,8 +616,7 @@ namespace MyPCFontChecker
                                 // The comparison uses the whole lower-cased value, so only values
                                 // that are a bare file name such as "abc.ttf" match; a value
                                 // holding a full path does not.
-                                string value = key.GetValue(name).ToString();
-                                value = value.ToLower();
+                                string value = key.GetValue(name).ToString().ToLower();
                                 if (lsDelFont.IndexOf(value) > -1)
                                 {
                                     // GetValueNames returns an array, so deleting values inside
@@ -724,8 +714,7 @@ namespace MyPCFontChecker
 
             try
             {
-                int iFontResult = -1;
-                iFontResult = RemoveFontResource(sPath);
+                int iFontResult = RemoveFontResource(sPath);
 
                 // The last error is tested before the return value, so a nonzero error code gives
                 // false even when the call returned nonzero. It depends on SetLastError = true in

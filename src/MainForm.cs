@@ -238,7 +238,7 @@ namespace MyPCFontChecker
 
         private string GetOSVer()
         {
-            RegistryKey regKey = Microsoft.Win32.Registry.LocalMachine;
+            RegistryKey regKey = Registry.LocalMachine;
             regKey = regKey.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion", false);
             if (regKey != null)
             {
@@ -303,7 +303,7 @@ namespace MyPCFontChecker
             this.Close();
         }
         #region ###------------------- DB Method --------------------###
-public string SelectFontDBVer()
+        public string SelectFontDBVer()
         {
             string sVer = "";
 
@@ -556,16 +556,14 @@ public string SelectFontDBVer()
                     string sFontFileName = sTempFontFileName;
                     FileInfo fileInfo = new FileInfo(sCheckFolderPathDrive + "\\" + sFontFileName);
 
-                    string sFileExt = "";
-                    sFileExt = fileInfo.Extension;
-                    sFileExt = sFileExt.ToLower();
+                    string sFileExt = fileInfo.Extension.ToLower();
 
                     if (sFileExt == ".fon" || sFileExt == ".ttf" || sFileExt == ".otf" || sFileExt == ".ttc" || sFileExt == ".hft")
                     {
                         // Doubles quotes only for the SQL literals built below. SelectFontInfo
                         // still gets the raw name because it binds a parameter.
                         sFontFileName = sFontFileName.Replace("'", "''");
-                        String sFontInfo = SelectFontInfo(sTempFontFileName);
+                        string sFontInfo = SelectFontInfo(sTempFontFileName);
                         if (sFontInfo == "")
                         {
                             // On Windows 7 the font file is not loaded for its family name, and

@@ -184,9 +184,8 @@ namespace MyPCFontChecker
             using (SQLiteConnection conn = new SQLiteConnection(sSQLiteConn))
             {
                 conn.Open();
-                string sql = "";
                 // Parameterised, and NOCASE makes the match ignore ASCII letter case.
-                sql += "SELECT * FROM TB_FONT_DATA WHERE F_SW_GROUP = @swGroup COLLATE NOCASE";
+                string sql = "SELECT * FROM TB_FONT_DATA WHERE F_SW_GROUP = @swGroup COLLATE NOCASE";
                 SQLiteCommand cmd = new SQLiteCommand(sql, conn);
                 cmd.Parameters.AddWithValue("@swGroup", sSWNM);
                 SQLiteDataReader rdr = cmd.ExecuteReader();
@@ -264,25 +263,22 @@ namespace MyPCFontChecker
                 // Empty means the dialog was cancelled; nothing is written.
                 if (sSavePath != "")
                 {
-                    FileStream fs = new FileStream(sSavePath, System.IO.FileMode.Append, System.IO.FileAccess.Write);
+                    FileStream fs = new FileStream(sSavePath, FileMode.Append, FileAccess.Write);
                     // The system ANSI code page is used for the Korean headers and values.
                     StreamWriter sw = new StreamWriter(fs, Encoding.Default);
                     sw.WriteLine("기본설치폰트 점검 결과," + sInstallSWNM);
                     sw.WriteLine(",,,,점검일자," + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                     sw.WriteLine("No.,폰트명,파일명,제작업체,프로그램명,발견장소");
-                    int iCheckCnt = 0;
                     for (int i = 0; i < lvNormalFontInfo.Items.Count; i++)
                     {
-                        // Numbers follow the current display order, not the stored No. column.
-                        iCheckCnt = i + 1;
-
                         string sPublisher = lvNormalFontInfo.Items[i].SubItems[4].Text;
                         // Fields are written unquoted, so a comma in the maker text would
                         // otherwise split the row.
                         sPublisher = sPublisher.Replace(",", " ");
 
+                        // Numbers follow the current display order, not the stored No. column.
                         // SubItems 2 to 6 are font, file, maker, program and location.
-                        sw.WriteLine(iCheckCnt.ToString() + "," +
+                        sw.WriteLine((i + 1).ToString() + "," +
                                     lvNormalFontInfo.Items[i].SubItems[2].Text + "," +
                                     lvNormalFontInfo.Items[i].SubItems[3].Text + "," +
                                     sPublisher + "," +
@@ -316,20 +312,17 @@ namespace MyPCFontChecker
                 }
                 if (sSavePath != "")
                 {
-                    FileStream fs = new FileStream(sSavePath, System.IO.FileMode.Append, System.IO.FileAccess.Write);
+                    FileStream fs = new FileStream(sSavePath, FileMode.Append, FileAccess.Write);
                     StreamWriter sw = new StreamWriter(fs, Encoding.Default);
                     sw.WriteLine("기본설치폰트 점검 결과," + sInstallSWNM);
                     sw.WriteLine(",,,,점검일자," + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                     sw.WriteLine("No.,폰트명,파일명,제작업체,프로그램명,발견장소");
-                    int iCheckCnt = 0;
                     for (int i = 0; i < lvNormalFontInfo.Items.Count; i++)
                     {
-                        iCheckCnt = i + 1;
-
                         string sPublisher = lvNormalFontInfo.Items[i].SubItems[4].Text;
                         sPublisher = sPublisher.Replace(",", " ");
 
-                        sw.WriteLine(iCheckCnt.ToString() + "," +
+                        sw.WriteLine((i + 1).ToString() + "," +
                                     lvNormalFontInfo.Items[i].SubItems[2].Text + "," +
                                     lvNormalFontInfo.Items[i].SubItems[3].Text + "," +
                                     sPublisher + "," +
@@ -352,7 +345,7 @@ namespace MyPCFontChecker
 
         private void pbtnSaveResult_MouseDown(object sender, MouseEventArgs e)
         {
-            pbtnSaveResult.Image = global::MyPCFontChecker.Properties.Resources.save_btn_click;
+            pbtnSaveResult.Image = MyPCFontChecker.Properties.Resources.save_btn_click;
         }
 
         private void pbtnSaveResult_MouseHover(object sender, EventArgs e)
@@ -363,7 +356,6 @@ namespace MyPCFontChecker
         private void pbtnSaveResult_MouseLeave(object sender, EventArgs e)
         {
             if (bCheckClick == false) { pbtnSaveResult.Image = MyPCFontChecker.Properties.Resources.save_btn_normal; }
-            else { return; }
         }
 
         private void pbtnSaveResult_MouseUp(object sender, MouseEventArgs e)
